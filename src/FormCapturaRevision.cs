@@ -194,8 +194,9 @@ namespace AlumnosPagos_CapturaRevision {
 
         private void comboBoxRevision_SelectedIndexChanged(object sender, EventArgs e) {
             // While adding, the new id has no stored row yet, so loading it would clear the form
-            // through the else branch of cargaRevision.
-            if (ESTATUS_FORMULARIO != "Agregando")
+            // through the else branch of cargaRevision. Removing the selected item can raise this
+            // with no selection; the caller then selects the first revision, which loads it.
+            if (ESTATUS_FORMULARIO != "Agregando" && comboBoxRevision.SelectedItem != null)
                 cargaRevision();
         }
 
