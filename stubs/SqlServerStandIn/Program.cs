@@ -49,8 +49,10 @@ namespace SqlServerStandIn {
                             respuestaPrelogin(respuesta);
                         else if (tipo == 0x10)
                             tamanoPaquete = respuestaLogin(datos, respuesta);
-                        else if (tipo == 0x01)
-                            ejecutaLote(Encoding.Unicode.GetString(datos, todosLosEncabezados(datos), datos.Length - todosLosEncabezados(datos)), new Dictionary<string, object>(), respuesta);
+                        else if (tipo == 0x01) {
+                            int inicio = todosLosEncabezados(datos);
+                            ejecutaLote(Encoding.Unicode.GetString(datos, inicio, datos.Length - inicio), new Dictionary<string, object>(), respuesta);
+                        }
                         else if (tipo == 0x03)
                             ejecutaRpc(datos, respuesta);
                         else
@@ -183,18 +185,25 @@ namespace SqlServerStandIn {
                 string nombre = Encoding.Unicode.GetString(datos, p + 1, datos[p] * 2);
                 p += 1 + datos[p] * 2 + 1;
                 byte tipo = datos[p++];
-                if (tipo != 0xE7 && tipo != 0xEF)
+                if (tipo != 0xE7)
                     throw new NotSupportedException("Tipo de parámetro no soportado: " + tipo);
                 int maximo = BitConverter.ToUInt16(datos, p);
                 p += 2 + 5;
                 object valor;
                 if (maximo == 0xFFFF) {
+                    // PLP: the total length (-1 for NULL), then chunks, each with its length, up
+                    // to a chunk of length 0.
                     long total = BitConverter.ToInt64(datos, p);
                     p += 8;
                     MemoryStream texto = new MemoryStream();
-                    for (int trozo; total != -1 && (trozo = BitConverter.ToInt32(datos, p)) != 0; p += trozo)
-                        texto.Write(datos, p += 4, trozo);
-                    p += total == -1 ? 0 : 4;
+                    while (total != -1) {
+                        int trozo = BitConverter.ToInt32(datos, p);
+                        p += 4;
+                        if (trozo == 0)
+                            break;
+                        texto.Write(datos, p, trozo);
+                        p += trozo;
+                    }
                     valor = total == -1 ? null : Encoding.Unicode.GetString(texto.ToArray());
                 } else {
                     int largo = BitConverter.ToUInt16(datos, p);
