@@ -351,17 +351,19 @@ namespace AlumnosPagos_CapturaRevision {
 
         //Consulta de datos
         private void consultaDatos(ref DataTable consulta, string txt_consulta, params SqlParameter[] parametros) {
-            SqlConnection conexion_base = new SqlConnection(CADENA_CONEXION);
-            SqlCommand comando = new SqlCommand(txt_consulta, conexion_base);
-            if (parametros != null)
-                comando.Parameters.AddRange(parametros);
-            conexion_base.Open();
+            // The using block also closes the connection when Open or Fill throws.
+            using (SqlConnection conexion_base = new SqlConnection(CADENA_CONEXION)) {
+                SqlCommand comando = new SqlCommand(txt_consulta, conexion_base);
+                if (parametros != null)
+                    comando.Parameters.AddRange(parametros);
+                conexion_base.Open();
 
-            SqlDataAdapter adaptador_datos = new SqlDataAdapter(comando);
-            adaptador_datos.Fill(consulta);
+                SqlDataAdapter adaptador_datos = new SqlDataAdapter(comando);
+                adaptador_datos.Fill(consulta);
 
-            conexion_base.Close();
-            adaptador_datos.Dispose();
+                conexion_base.Close();
+                adaptador_datos.Dispose();
+            }
         }
 
         private void buttonModificar_Click(object sender, EventArgs e) {
