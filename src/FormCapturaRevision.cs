@@ -209,14 +209,13 @@ namespace AlumnosPagos_CapturaRevision {
             if (dataRow.Length != 0) {
                 string fechaInicial = dataRow[0]["fecha_inicial"].ToString();
                 string fechaFinal = dataRow[0]["fecha_final"].ToString();
-                string[] diaMesAnio1 = fechaInicial.Split('/');
-                string[] diaMesAnio2 = fechaFinal.Split('/');
+                string[] anioMesDiaInicial = fechaInicial.Split('/');
+                string[] anioMesDiaFinal = fechaFinal.Split('/');
 
                 // Style 111 in the query yields "yyyy/mm/dd", so the split parts are year, month
-                // and day in that order, matching the DateTime constructor despite the variable
-                // names.
-                dateTimePickerFechaInicial.Value = new DateTime(Convert.ToInt32(diaMesAnio1[0]), Convert.ToInt32(diaMesAnio1[1]), Convert.ToInt32(diaMesAnio1[2]));
-                dateTimePickerFechaFinal.Value = new DateTime(Convert.ToInt32(diaMesAnio2[0]), Convert.ToInt32(diaMesAnio2[1]), Convert.ToInt32(diaMesAnio2[2]));
+                // and day in that order, as the DateTime constructor takes them.
+                dateTimePickerFechaInicial.Value = new DateTime(Convert.ToInt32(anioMesDiaInicial[0]), Convert.ToInt32(anioMesDiaInicial[1]), Convert.ToInt32(anioMesDiaInicial[2]));
+                dateTimePickerFechaFinal.Value = new DateTime(Convert.ToInt32(anioMesDiaFinal[0]), Convert.ToInt32(anioMesDiaFinal[1]), Convert.ToInt32(anioMesDiaFinal[2]));
 
                 int i = 0;
                 // If no type matches, i ends at TIPO_REVISION's length, and setting SelectedIndex
