@@ -501,12 +501,12 @@ namespace AlumnosPagos_CapturaRevision {
                 // Items are sorted descending, so the first item holds the newest cohort and the
                 // last the oldest; a value is accepted only if oldest <= value <= newest.
                 // Unparseable text becomes -1, which always fails.
-                int primero = Convert.ToInt32(comboBoxRevisarCicloEscolar.Items[0].ToString().Split('-')[0]);
-                int ultimo2 = Convert.ToInt32(comboBoxRevisarCicloEscolar.Items[ultimo].ToString().Split('-')[0]);
+                int primeraGeneracion = Convert.ToInt32(comboBoxRevisarCicloEscolar.Items[0].ToString().Split('-')[0]);
+                int ultimaGeneracion = Convert.ToInt32(comboBoxRevisarCicloEscolar.Items[ultimo].ToString().Split('-')[0]);
 
-                if (primero >= i && ultimo2 <= i) { }
+                if (primeraGeneracion >= i && ultimaGeneracion <= i) { }
                 else {
-                    MessageBox.Show("El valor de 'Aplicar para la generación' debe ser un número entre " + ultimo2.ToString() + " y " + primero.ToString(), "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show("El valor de 'Aplicar para la generación' debe ser un número entre " + ultimaGeneracion.ToString() + " y " + primeraGeneracion.ToString(), "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     textBoxParaGeneracion.Focus();
                     return false;
                 }
@@ -520,12 +520,12 @@ namespace AlumnosPagos_CapturaRevision {
                     i = -1;
                 }
                 int ultimo = comboBoxRevisarCicloEscolar.Items.Count - 1;
-                int primero = Convert.ToInt32(comboBoxRevisarCicloEscolar.Items[0].ToString().Split('-')[0]);
-                int ultimo2 = Convert.ToInt32(comboBoxRevisarCicloEscolar.Items[ultimo].ToString().Split('-')[0]);
+                int primeraGeneracion = Convert.ToInt32(comboBoxRevisarCicloEscolar.Items[0].ToString().Split('-')[0]);
+                int ultimaGeneracion = Convert.ToInt32(comboBoxRevisarCicloEscolar.Items[ultimo].ToString().Split('-')[0]);
 
-                if (primero >= i && ultimo2 <= i) { }
+                if (primeraGeneracion >= i && ultimaGeneracion <= i) { }
                 else {
-                    MessageBox.Show("El valor de 'Aplicar hasta la generación' debe ser un número entre " + ultimo2.ToString() + " y " + primero.ToString(), "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show("El valor de 'Aplicar hasta la generación' debe ser un número entre " + ultimaGeneracion.ToString() + " y " + primeraGeneracion.ToString(), "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     textBoxHastaGeneracion.Focus();
                     return false;
                 }
