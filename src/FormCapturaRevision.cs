@@ -221,7 +221,7 @@ namespace AlumnosPagos_CapturaRevision {
                 // If no type matches, i ends at TIPO_REVISION's length, and setting SelectedIndex
                 // to it throws.
                 for (; i < TIPO_REVISION.GetLength(0); i++) {
-                    if (dataRow[0]["tipo_pago_inscripcion"].ToString() == TIPO_REVISION[i, 0].ToString()) {
+                    if (dataRow[0]["tipo_pago_inscripcion"].ToString() == TIPO_REVISION[i, 0]) {
                         break;
                     }
                 }
@@ -548,7 +548,7 @@ namespace AlumnosPagos_CapturaRevision {
             estatus_aplica = "";
             for (int i = 0; i < ESTATUS.GetLength(0); i++) {
                 if (checkedListBoxEstatus.GetItemCheckState(i) == CheckState.Checked)
-                    estatus_aplica += ESTATUS[i, 0].ToString().PadLeft(2, '0') + ",";
+                    estatus_aplica += ESTATUS[i, 0].PadLeft(2, '0') + ",";
             }
             estatus_aplica = estatus_aplica.TrimEnd(',');
             estatus_aplica = estatus_aplica == "%%" ? null : estatus_aplica;
